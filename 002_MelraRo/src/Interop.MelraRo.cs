@@ -1,0 +1,285 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+namespace MelraRo {
+    /// <summary>
+    /// This sink receives the three optimizer events from COM and forwards each one to its
+    /// delegate. Every instance has one delegate set, chosen by the add method that created it.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _ITDRTOptimizerCtrlEvents_SinkHelper : _ITDRTOptimizerCtrlEvents {
+        public _ITDRTOptimizerCtrlEvents_OnProgressChangedEventHandler m_OnProgressChangedDelegate;
+        public _ITDRTOptimizerCtrlEvents_OnOptimizeCompletingEventHandler m_OnOptimizeCompletingDelegate;
+        public _ITDRTOptimizerCtrlEvents_OnOptimizeCompletedEventHandler m_OnOptimizeCompletedDelegate;
+        public int m_dwCookie;
+        /// <summary>
+        /// Unset delegates are skipped, so an event meant for another handler's sink is ignored
+        /// here instead of throwing.
+        /// </summary>
+        public void OnProgressChanged(int a) {
+            if (m_OnProgressChangedDelegate != null) {
+                m_OnProgressChangedDelegate(a);
+            }
+        }
+        public void OnOptimizeCompleting(int a, double b, double c, int d, double e, double f) {
+            if (m_OnOptimizeCompletingDelegate != null) {
+                m_OnOptimizeCompletingDelegate(a, b, c, d, e, f);
+            }
+        }
+        public void OnOptimizeCompleted(int a, double b, double c, int d, double e, double f) {
+            if (m_OnOptimizeCompletedDelegate != null) {
+                m_OnOptimizeCompletedDelegate(a, b, c, d, e, f);
+            }
+        }
+        /// <summary>
+        /// The sink starts with cookie 0 and no delegates. The add method fills in both only after
+        /// Advise has succeeded.
+        /// </summary>
+        internal _ITDRTOptimizerCtrlEvents_SinkHelper() {
+            m_dwCookie = 0;
+            m_OnProgressChangedDelegate = null;
+            m_OnOptimizeCompletingDelegate = null;
+            m_OnOptimizeCompletedDelegate = null;
+        }
+    }
+    sealed partial class _ITDRTOptimizerCtrlEvents_EventProvider : _ITDRTOptimizerCtrlEvents_Event, System.IDisposable {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        /// <summary>
+        /// Init looks up the event connection point by the events interface's GUID and starts an
+        /// empty sink list. It runs lazily on the first add, and again after the last remove has
+        /// cleared both fields.
+        /// </summary>
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            Guid tmpGuid = new Guid(new byte[] { 0x84, 0xaa, 0xb4, 0x26, 0x3d, 0x3a, 0x81, 0x43, 0xbc, 0x94, 0xd3, 0x45, 0x4e, 0x93, 0x60, 0xda });
+            // If the component has no connection point for this GUID, FindConnectionPoint fails
+            // with a COM exception, and that exception reaches the add call.
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out connectionPoint);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        public void add_OnProgressChanged(_ITDRTOptimizerCtrlEvents_OnProgressChangedEventHandler eventHandler) {
+            // All add and remove calls lock on this instance, so the lazy Init, the list and the
+            // release of the connection point change under a single lock.
+            lock (this) {
+                if (m_ConnectionPoint == null)
+                    Init();
+                System.Int32 cookie;
+                _ITDRTOptimizerCtrlEvents_SinkHelper eventSink = new _ITDRTOptimizerCtrlEvents_SinkHelper();
+                // Each handler gets its own sink and its own Advise call. The component then calls
+                // every sink on each event, and the sinks whose other delegates are null ignore
+                // those calls.
+                m_ConnectionPoint.Advise(eventSink, out cookie);
+                // The cookie from Advise is kept on the sink because Unadvise needs it to detach
+                // exactly this sink.
+                eventSink.m_dwCookie = cookie;
+                eventSink.m_OnProgressChangedDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSink);
+            }
+        }
+        public void remove_OnProgressChanged(_ITDRTOptimizerCtrlEvents_OnProgressChangedEventHandler eventHandler) {
+            lock (this) {
+                // This list is null before the first add and after the last remove. A remove made
+                // then, or a remove of a handler never added, does nothing and throws nothing.
+                if (m_aEventSinkHelpers != null) {
+                    System.Int32 count = m_aEventSinkHelpers.Count;
+                    for (System.Int32 index = 0; index < count; index++) {
+                        _ITDRTOptimizerCtrlEvents_SinkHelper eventSink = (_ITDRTOptimizerCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        // Matching uses delegate equality and stops at the first hit. If the same
+                        // handler was added twice, it needs two removes, and each remove unadvises
+                        // one sink.
+                        if ((eventSink.m_OnProgressChangedDelegate != null) && (eventSink.m_OnProgressChangedDelegate.Equals(eventHandler))) {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                            // count is read before RemoveAt, so a value of 1 means the handler
+                            // just removed was the last one. Only then is the connection point
+                            // released and both fields nulled, so the next add calls Init again
+                            // and looks the connection point up afresh.
+                            if (count == 1) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        public void add_OnOptimizeCompleting(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletingEventHandler eventHandler) {
+            lock (this) {
+                if (m_ConnectionPoint == null)
+                    Init();
+                System.Int32 cookie;
+                _ITDRTOptimizerCtrlEvents_SinkHelper eventSink = new _ITDRTOptimizerCtrlEvents_SinkHelper();
+                m_ConnectionPoint.Advise(eventSink, out cookie);
+                eventSink.m_dwCookie = cookie;
+                eventSink.m_OnOptimizeCompletingDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSink);
+            }
+        }
+        public void remove_OnOptimizeCompleting(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletingEventHandler eventHandler) {
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    System.Int32 count = m_aEventSinkHelpers.Count;
+                    for (System.Int32 index = 0; index < count; index++) {
+                        _ITDRTOptimizerCtrlEvents_SinkHelper eventSink = (_ITDRTOptimizerCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        if ((eventSink.m_OnOptimizeCompletingDelegate != null) && (eventSink.m_OnOptimizeCompletingDelegate.Equals(eventHandler))) {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                            if (count == 1) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        public void add_OnOptimizeCompleted(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletedEventHandler eventHandler) {
+            lock (this) {
+                if (m_ConnectionPoint == null)
+                    Init();
+                System.Int32 cookie;
+                _ITDRTOptimizerCtrlEvents_SinkHelper eventSink = new _ITDRTOptimizerCtrlEvents_SinkHelper();
+                m_ConnectionPoint.Advise(eventSink, out cookie);
+                eventSink.m_dwCookie = cookie;
+                eventSink.m_OnOptimizeCompletedDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(eventSink);
+            }
+        }
+        public void remove_OnOptimizeCompleted(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletedEventHandler eventHandler) {
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    System.Int32 count = m_aEventSinkHelpers.Count;
+                    for (System.Int32 index = 0; index < count; index++) {
+                        _ITDRTOptimizerCtrlEvents_SinkHelper eventSink = (_ITDRTOptimizerCtrlEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        if ((eventSink.m_OnOptimizeCompletedDelegate != null) && (eventSink.m_OnOptimizeCompletedDelegate.Equals(eventHandler))) {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                            if (count == 1) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// The container must implement IConnectionPointContainer, otherwise this cast throws
+        /// InvalidCastException at construction. No connection is made until the first handler is
+        /// added.
+        /// </summary>
+        public _ITDRTOptimizerCtrlEvents_EventProvider(System.Object container) {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+        }
+        public void Dispose() {
+            // Dispose reaches Object.Finalize through reflection, so this type's own finalizer (if
+            // one exists in another part of this partial class) runs now, and SuppressFinalize
+            // stops the collector from running it again later.
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    /// <summary>
+    /// This is a dual interface, so calls bind through the vtable in declaration order. The order
+    /// of members must therefore match the component's interface, and the DispIds must keep their
+    /// values.
+    /// </summary>
+    [ComImport, Guid("73A2C1D2-2CD6-4D36-A574-5C682B11D00D"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface ITDRTOptimizerCtrl {
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(26)]
+        double get_WidthOfConsumeMaterial([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(27)]
+        double get_LengthOfConsumeMaterial([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(28)]
+        int get_NumberOfConsumeMaterial([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(30)]
+        int get_IndexOfConsumeRemainder([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(31)]
+        double get_WidthOfConsumeRemainder([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(32)]
+        double get_LengthOfConsumeRemainder([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(33)]
+        int get_NumberOfConsumeRemainder([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(35)]
+        int get_LayOutFrom([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(36)]
+        int get_IndexOfLayOut([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(37)]
+        double get_WidthOfLayOut([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(38)]
+        double get_LengthOfLayout([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(39)]
+        int get_NumberOfLayout([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(40)]
+        double get_RatioOfLayout([In] int i);
+        /// <summary>
+        /// Takes two indexes, i and j. Their meaning comes from the native component.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(41)]
+        int get_NumberOfProductInLayout([In] int i, [In] int j);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(42)]
+        int get_SchemeCountInLayout([In] int i);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(43)]
+        byte get_IsMakeRemainder([In] int i, [In] int j);
+        /// <summary>
+        /// Unlike its neighbours, these parameters carry no [In]. For int passed by value,
+        /// marshalling is the same either way.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(44)]
+        int get_IndexOfSchemeInLayout(int i, int j);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(46)]
+        double get_XOfSchemeInLayout([In] int i, [In] int j);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(47)]
+        double get_YOfSchemeInLayout([In] int i, [In] int j);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(48)]
+        double get_CXOfSchemeInLayout([In] int i, [In] int j);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(49)]
+        double get_CYOfSchemeInLayout([In] int i, [In] int j);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(53)]
+        int AddProduct([In] double width, [In] double length, [In] int count, [In] byte bRotate);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(54)]
+        int AddMaterial([In] double width, [In] double length, [In] double margin_left, [In] double margin_top, [In] double margin_right, [In] double margin_bottom, [In] int count);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(55)]
+        int AddRemainder([In] double width, [In] double length, [In] double margin_left, [In] double margin_top, [In] double margin_right, [In] double margin_bottom, [In] int count);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(56)]
+        int Optimize();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(57)]
+        int Advance();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(58)]
+        int Pause();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(59)]
+        int Restart();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(60)]
+        int Cancel();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(61)]
+        int Reset();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(62)]
+        int DrawGraph([In] int index, [In] int Orientation, [In] int coordinate);
+        /// <summary>
+        /// The strings are marshalled as BSTRs, and the int results come back from the native call
+        /// unchanged.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(63)]
+        int ExportGraph([In, MarshalAs(UnmanagedType.BStr)] String path, [In] int width, [In] int height, [In, MarshalAs(UnmanagedType.BStr)] String name);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(64)]
+        int PrintGraph();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(65)]
+        int PrintPreview();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(66)]
+        int PrintPageSetup();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(67)]
+        int GraphPaperSetup([In, MarshalAs(UnmanagedType.BStr)] String title, [In] int num, [In] int margin_left, [In] int margin_top, [In] int margin_right, [In] int margin_bottom, [In] int header_height, [In] int table_height, [In] int footer_height);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(68)]
+        int ExportNXCSV([In, MarshalAs(UnmanagedType.BStr)] String path, [In, MarshalAs(UnmanagedType.BStr)] String filename);
+    }
+}
