@@ -182,9 +182,9 @@ namespace MelraRo {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
         public void Dispose() {
-            // Dispose reaches Object.Finalize through reflection, so this type's own finalizer (if
-            // one exists in another part of this partial class) runs now, and SuppressFinalize
-            // stops the collector from running it again later.
+            // Dispose reaches Object.Finalize through reflection, so this type's own finalizer (in
+            // the other part of this partial class) runs now, and SuppressFinalize stops the
+            // collector from running it again later.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
@@ -196,12 +196,64 @@ namespace MelraRo {
     /// </summary>
     [ComImport, Guid("73A2C1D2-2CD6-4D36-A574-5C682B11D00D"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITDRTOptimizerCtrl {
+        [DispId(1)]
+        String Version { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
+        [DispId(2)]
+        double Kerf { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        double Tolerance { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        byte IsEdging { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        double WidthOfEdge { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        double LengthOfEdge { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        byte TypeOfRemainderDef { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(8)]
+        double MinSizeOfRemainderDef { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        double AreaOfRemainderDef { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        double LengthOfRemainderDef { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(11)]
+        double WidthOfRemainderDef { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] set; }
+        [DispId(12)]
+        byte TextureOfRemainderDef { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        byte IsManualCut { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
+        [DispId(14)]
+        double ManualCutStart { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] set; }
+        [DispId(15)]
+        double ManualCutEnd { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] set; }
+        [DispId(16)]
+        byte Priority { [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(16)] set; }
+        [DispId(17)]
+        double GraphZoomScale { [MethodImpl(MethodImplOptions.InternalCall), DispId(17)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(17)] set; }
+        [DispId(18)]
+        byte IsValid { [MethodImpl(MethodImplOptions.InternalCall), DispId(18)] get; }
+        [DispId(19)]
+        double TotalUtilizeRatio { [MethodImpl(MethodImplOptions.InternalCall), DispId(19)] get; }
+        [DispId(20)]
+        double TotalMaterialArea { [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] get; }
+        [DispId(21)]
+        int TotalProductQuantity { [MethodImpl(MethodImplOptions.InternalCall), DispId(21)] get; }
+        [DispId(22)]
+        double TotalProductArea { [MethodImpl(MethodImplOptions.InternalCall), DispId(22)] get; }
+        [DispId(23)]
+        double TotalProductGirth { [MethodImpl(MethodImplOptions.InternalCall), DispId(23)] get; }
+        [DispId(24)]
+        int ConsumeMaterialCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(24)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(25)]
+        int get_IndexOfConsumeMaterial([In] int i);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(26)]
         double get_WidthOfConsumeMaterial([In] int i);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(27)]
         double get_LengthOfConsumeMaterial([In] int i);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(28)]
         int get_NumberOfConsumeMaterial([In] int i);
+        [DispId(29)]
+        int ConsumeRemainderCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(29)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(30)]
         int get_IndexOfConsumeRemainder([In] int i);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(31)]
@@ -210,6 +262,8 @@ namespace MelraRo {
         double get_LengthOfConsumeRemainder([In] int i);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(33)]
         int get_NumberOfConsumeRemainder([In] int i);
+        [DispId(34)]
+        int LayoutCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(34)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(35)]
         int get_LayOutFrom([In] int i);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(36)]
@@ -237,6 +291,8 @@ namespace MelraRo {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(44)]
         int get_IndexOfSchemeInLayout(int i, int j);
+        [DispId(45)]
+        int Orientation { [MethodImpl(MethodImplOptions.InternalCall), DispId(45)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(45)] set; }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(46)]
         double get_XOfSchemeInLayout([In] int i, [In] int j);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(47)]
@@ -245,6 +301,12 @@ namespace MelraRo {
         double get_CXOfSchemeInLayout([In] int i, [In] int j);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(49)]
         double get_CYOfSchemeInLayout([In] int i, [In] int j);
+        [DispId(50)]
+        String RegisterCode { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(50)] get; }
+        [DispId(51)]
+        String LoginCode { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(51)] get; [param: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(51)] set; }
+        [DispId(52)]
+        byte LoginState { [MethodImpl(MethodImplOptions.InternalCall), DispId(52)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(53)]
         int AddProduct([In] double width, [In] double length, [In] int count, [In] byte bRotate);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(54)]
@@ -281,5 +343,20 @@ namespace MelraRo {
         int GraphPaperSetup([In, MarshalAs(UnmanagedType.BStr)] String title, [In] int num, [In] int margin_left, [In] int margin_top, [In] int margin_right, [In] int margin_bottom, [In] int header_height, [In] int table_height, [In] int footer_height);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(68)]
         int ExportNXCSV([In, MarshalAs(UnmanagedType.BStr)] String path, [In, MarshalAs(UnmanagedType.BStr)] String filename);
+    }
+    [ComImport, Guid("73A2C1D2-2CD6-4D36-A574-5C682B11D00D"), CoClass(typeof(MELDETOOptimizerCtrlClass))]
+    public interface MELDETOOptimizerCtrl : ITDRTOptimizerCtrl, _ITDRTOptimizerCtrlEvents_Event {
+    }
+    /// <summary>
+    /// The managed event interface of the control. The runtime routes its calls to the provider.
+    /// </summary>
+    [ComEventInterface(typeof(_ITDRTOptimizerCtrlEvents), typeof(_ITDRTOptimizerCtrlEvents_EventProvider)), ComVisible(false)]
+    public interface _ITDRTOptimizerCtrlEvents_Event {
+        void add_OnProgressChanged(_ITDRTOptimizerCtrlEvents_OnProgressChangedEventHandler eventHandler);
+        void remove_OnProgressChanged(_ITDRTOptimizerCtrlEvents_OnProgressChangedEventHandler eventHandler);
+        void add_OnOptimizeCompleting(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletingEventHandler eventHandler);
+        void remove_OnOptimizeCompleting(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletingEventHandler eventHandler);
+        void add_OnOptimizeCompleted(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletedEventHandler eventHandler);
+        void remove_OnOptimizeCompleted(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletedEventHandler eventHandler);
     }
 }

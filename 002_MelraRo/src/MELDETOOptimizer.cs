@@ -61,10 +61,234 @@ namespace MelraRo {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public class MELDETOOptimizerCtrlClass : ITDRTOptimizerCtrl, MELDETOOptimizerCtrl, _ITDRTOptimizerCtrlEvents_Event {
 
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern string Version {
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern double Kerf {
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern double Tolerance {
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern byte IsEdging {
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern double WidthOfEdge {
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern double LengthOfEdge {
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual extern byte TypeOfRemainderDef {
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual extern double MinSizeOfRemainderDef {
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        public virtual extern double AreaOfRemainderDef {
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual extern double LengthOfRemainderDef {
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        public virtual extern double WidthOfRemainderDef {
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        public virtual extern byte TextureOfRemainderDef {
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual extern byte IsManualCut {
+            [System.Runtime.InteropServices.DispIdAttribute(13)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(13)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern double ManualCutStart {
+            [System.Runtime.InteropServices.DispIdAttribute(14)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(14)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern double ManualCutEnd {
+            [System.Runtime.InteropServices.DispIdAttribute(15)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(15)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern byte Priority {
+            [System.Runtime.InteropServices.DispIdAttribute(16)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(16)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern double GraphZoomScale {
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern byte IsValid {
+            [System.Runtime.InteropServices.DispIdAttribute(18)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual extern double TotalUtilizeRatio {
+            [System.Runtime.InteropServices.DispIdAttribute(19)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        public virtual extern double TotalMaterialArea {
+            [System.Runtime.InteropServices.DispIdAttribute(20)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual extern int TotalProductQuantity {
+            [System.Runtime.InteropServices.DispIdAttribute(21)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        public virtual extern double TotalProductArea {
+            [System.Runtime.InteropServices.DispIdAttribute(22)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        public virtual extern double TotalProductGirth {
+            [System.Runtime.InteropServices.DispIdAttribute(23)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        public virtual extern int ConsumeMaterialCount {
+            [System.Runtime.InteropServices.DispIdAttribute(24)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        public virtual extern int ConsumeRemainderCount {
+            [System.Runtime.InteropServices.DispIdAttribute(29)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        public virtual extern int LayoutCount {
+            [System.Runtime.InteropServices.DispIdAttribute(34)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
+        public virtual extern int Orientation {
+            [System.Runtime.InteropServices.DispIdAttribute(45)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(45)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        public virtual extern string RegisterCode {
+            [System.Runtime.InteropServices.DispIdAttribute(50)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        public virtual extern string LoginCode {
+            [System.Runtime.InteropServices.DispIdAttribute(51)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(51)]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(52)]
+        public virtual extern byte LoginState {
+            [System.Runtime.InteropServices.DispIdAttribute(52)]
+            get;
+        }
+
         /// <summary>
         /// Accessors marked SpecialName are COM indexed properties. C# cannot declare those, so
         /// they appear as get_ methods taking the index.
         /// </summary>
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        public virtual extern int get_IndexOfConsumeMaterial([System.Runtime.InteropServices.InAttribute()] int i);
+
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(26)]
         public virtual extern double get_WidthOfConsumeMaterial([System.Runtime.InteropServices.InAttribute()] int i);
@@ -246,5 +470,17 @@ namespace MelraRo {
         
         [System.Runtime.InteropServices.DispIdAttribute(68)]
         public virtual extern int ExportNXCSV([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string path, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string filename);
+
+        public virtual extern void add_OnProgressChanged(_ITDRTOptimizerCtrlEvents_OnProgressChangedEventHandler eventHandler);
+
+        public virtual extern void remove_OnProgressChanged(_ITDRTOptimizerCtrlEvents_OnProgressChangedEventHandler eventHandler);
+
+        public virtual extern void add_OnOptimizeCompleting(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletingEventHandler eventHandler);
+
+        public virtual extern void remove_OnOptimizeCompleting(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletingEventHandler eventHandler);
+
+        public virtual extern void add_OnOptimizeCompleted(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletedEventHandler eventHandler);
+
+        public virtual extern void remove_OnOptimizeCompleted(_ITDRTOptimizerCtrlEvents_OnOptimizeCompletedEventHandler eventHandler);
     }
 }
