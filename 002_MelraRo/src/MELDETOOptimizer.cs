@@ -302,8 +302,8 @@ namespace MelraRo {
         public virtual extern int get_NumberOfConsumeMaterial([System.Runtime.InteropServices.InAttribute()] int i);
 
         /// <summary>
-        /// DispIds skip 29, 34 and 45. Gaps are fine because dispatch is by id, so ids must never
-        /// be renumbered to close them.
+        /// The accessors' DispIds skip 29, 34 and 45, which the properties above hold. Dispatch is
+        /// by id, so ids must never be renumbered to close such gaps.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(30)]
