@@ -17,19 +17,19 @@ namespace MelraRo {
         /// Unset delegates are skipped, so an event meant for another handler's sink is ignored
         /// here instead of throwing.
         /// </summary>
-        public void OnProgressChanged(int a) {
+        public void OnProgressChanged(int progress_pos) {
             if (m_OnProgressChangedDelegate != null) {
-                m_OnProgressChangedDelegate(a);
+                m_OnProgressChangedDelegate(progress_pos);
             }
         }
-        public void OnOptimizeCompleting(int a, double b, double c, int d, double e, double f) {
+        public void OnOptimizeCompleting(int optimize_times, double total_utilize_ratio, double total_material_area, int total_product_quantity, double total_product_area, double total_product_girth) {
             if (m_OnOptimizeCompletingDelegate != null) {
-                m_OnOptimizeCompletingDelegate(a, b, c, d, e, f);
+                m_OnOptimizeCompletingDelegate(optimize_times, total_utilize_ratio, total_material_area, total_product_quantity, total_product_area, total_product_girth);
             }
         }
-        public void OnOptimizeCompleted(int a, double b, double c, int d, double e, double f) {
+        public void OnOptimizeCompleted(int report, double total_utilize_ratio, double total_material_area, int total_product_quantity, double total_product_area, double total_product_girth) {
             if (m_OnOptimizeCompletedDelegate != null) {
-                m_OnOptimizeCompletedDelegate(a, b, c, d, e, f);
+                m_OnOptimizeCompletedDelegate(report, total_utilize_ratio, total_material_area, total_product_quantity, total_product_area, total_product_girth);
             }
         }
         /// <summary>
