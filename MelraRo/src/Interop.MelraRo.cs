@@ -53,12 +53,12 @@ namespace MelraRo {
         /// cleared both fields.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-            Guid tmpGuid = new Guid(new byte[] { 0x84, 0xaa, 0xb4, 0x26, 0x3d, 0x3a, 0x81, 0x43, 0xbc, 0x94, 0xd3, 0x45, 0x4e, 0x93, 0x60, 0xda });
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+            Guid tmpGuid = typeof(_ITDRTOptimizerCtrlEvents).GUID;
             // If the component has no connection point for this GUID, FindConnectionPoint fails
             // with a COM exception, and that exception reaches the add call.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_OnProgressChanged(_ITDRTOptimizerCtrlEvents_OnProgressChangedEventHandler eventHandler) {
