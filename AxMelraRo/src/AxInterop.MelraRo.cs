@@ -568,17 +568,14 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CXOfSchemeInLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The control already returns a double, so this cast changes nothing.
-            double p_CX = ((double)(this.ocx.get_CXOfSchemeInLayout(i, j)));
-            return p_CX;
+            return this.ocx.get_CXOfSchemeInLayout(i, j);
         }
         
         public virtual double get_CYOfSchemeInLayout(int i, int j) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CYOfSchemeInLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p_CY = ((double)(this.ocx.get_CYOfSchemeInLayout(i, j)));
-            return p_CY;
+            return this.ocx.get_CYOfSchemeInLayout(i, j);
         }
         
         /// <summary>
@@ -590,8 +587,7 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddProduct", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int AddProduct_result = this.ocx.AddProduct(width, length, count, bRotate);
-            return AddProduct_result;
+            return this.ocx.AddProduct(width, length, count, bRotate);
         }
         
         /// <summary>
@@ -603,8 +599,7 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddMaterial", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int AddMaterial_result = this.ocx.AddMaterial(width, length, margin_left, margin_top, margin_right, margin_bottom, count);
-            return AddMaterial_result;
+            return this.ocx.AddMaterial(width, length, margin_left, margin_top, margin_right, margin_bottom, count);
         }
         
         /// <summary>
@@ -615,8 +610,7 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddRemainder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int AddRemainder_result = this.ocx.AddRemainder(width, length, margin_left, margin_top, margin_right, margin_bottom, count);
-            return AddRemainder_result;
+            return this.ocx.AddRemainder(width, length, margin_left, margin_top, margin_right, margin_bottom, count);
         }
 
         /// <summary>
@@ -628,8 +622,7 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Optimize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Optimize_result = this.ocx.Optimize();
-            return Optimize_result;
+            return this.ocx.Optimize();
         }
         
         /// <summary>
@@ -640,32 +633,28 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Advance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Advance_result = this.ocx.Advance();
-            return Advance_result;
+            return this.ocx.Advance();
         }
         
         public virtual int Pause() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Pause", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Pause_result = this.ocx.Pause();
-            return Pause_result;
+            return this.ocx.Pause();
         }
         
         public virtual int Restart() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Restart", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Restart_result = this.ocx.Restart();
-            return Restart_result;
+            return this.ocx.Restart();
         }
         
         public virtual int Cancel() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Cancel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Cancel_result = this.ocx.Cancel();
-            return Cancel_result;
+            return this.ocx.Cancel();
         }
         
         /// <summary>
@@ -676,8 +665,7 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Reset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Reset_result = this.ocx.Reset();
-            return Reset_result;
+            return this.ocx.Reset();
         }
 
         /// <summary>
@@ -688,8 +676,7 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawGraph", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int DrawGraph_result = this.ocx.DrawGraph(index, orientation, coordinate);
-            return DrawGraph_result;
+            return this.ocx.DrawGraph(index, orientation, coordinate);
         }
         
         /// <summary>
@@ -700,32 +687,28 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportGraph", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ExportGraph_result = this.ocx.ExportGraph(path, width, height, name);
-            return ExportGraph_result;
+            return this.ocx.ExportGraph(path, width, height, name);
         }
         
         public virtual int PrintGraph() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGraph", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int PrintGraph_result = this.ocx.PrintGraph();
-            return PrintGraph_result;
+            return this.ocx.PrintGraph();
         }
         
         public virtual int PrintPreview() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintPreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int PrintPreview_result = this.ocx.PrintPreview();
-            return PrintPreview_result;
+            return this.ocx.PrintPreview();
         }
         
         public virtual int PrintPageSetup() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintPageSetup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int PrintPageSetup_result = this.ocx.PrintPageSetup();
-            return PrintPageSetup_result;
+            return this.ocx.PrintPageSetup();
         }
         
         /// <summary>
@@ -736,8 +719,7 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GraphPaperSetup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int GraphPaperSetup_result = this.ocx.GraphPaperSetup(title, num, margin_left, margin_top, margin_right, margin_bottom, header_height, table_height, footer_height);
-            return GraphPaperSetup_result;
+            return this.ocx.GraphPaperSetup(title, num, margin_left, margin_top, margin_right, margin_bottom, header_height, table_height, footer_height);
         }
         
         /// <summary>
@@ -748,8 +730,7 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportNXCSV", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ExportNXCSV_result = this.ocx.ExportNXCSV(path, filename);
-            return ExportNXCSV_result;
+            return this.ocx.ExportNXCSV(path, filename);
         }
         
         /// <summary>
@@ -761,64 +742,56 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_IndexOfConsumeMaterial", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p_Index = this.ocx.get_IndexOfConsumeMaterial(i);
-            return p_Index;
+            return this.ocx.get_IndexOfConsumeMaterial(i);
         }
         
         public virtual double get_WidthOfConsumeMaterial(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_WidthOfConsumeMaterial", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p_Width = ((double)(this.ocx.get_WidthOfConsumeMaterial(i)));
-            return p_Width;
+            return this.ocx.get_WidthOfConsumeMaterial(i);
         }
         
         public virtual double get_LengthOfConsumeMaterial(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LengthOfConsumeMaterial", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p_Length = ((double)(this.ocx.get_LengthOfConsumeMaterial(i)));
-            return p_Length;
+            return this.ocx.get_LengthOfConsumeMaterial(i);
         }
         
         public virtual int get_NumberOfConsumeMaterial(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_NumberOfConsumeMaterial", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p_Number = this.ocx.get_NumberOfConsumeMaterial(i);
-            return p_Number;
+            return this.ocx.get_NumberOfConsumeMaterial(i);
         }
         
         public virtual int get_IndexOfConsumeRemainder(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_IndexOfConsumeRemainder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p_Index = this.ocx.get_IndexOfConsumeRemainder(i);
-            return p_Index;
+            return this.ocx.get_IndexOfConsumeRemainder(i);
         }
         
         public virtual double get_WidthOfConsumeRemainder(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_WidthOfConsumeRemainder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p_Width = ((double)(this.ocx.get_WidthOfConsumeRemainder(i)));
-            return p_Width;
+            return this.ocx.get_WidthOfConsumeRemainder(i);
         }
         
         public virtual double get_LengthOfConsumeRemainder(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LengthOfConsumeRemainder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p_Length = ((double)(this.ocx.get_LengthOfConsumeRemainder(i)));
-            return p_Length;
+            return this.ocx.get_LengthOfConsumeRemainder(i);
         }
         
         public virtual int get_NumberOfConsumeRemainder(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_NumberOfConsumeRemainder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p_Number = this.ocx.get_NumberOfConsumeRemainder(i);
-            return p_Number;
+            return this.ocx.get_NumberOfConsumeRemainder(i);
         }
 
         /// <summary>
@@ -829,56 +802,49 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayOutFrom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p_LayOutFrom = this.ocx.get_LayOutFrom(i);
-            return p_LayOutFrom;
+            return this.ocx.get_LayOutFrom(i);
         }
         
         public virtual int get_IndexOfLayOut(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_IndexOfLayOut", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p_Index = this.ocx.get_IndexOfLayOut(i);
-            return p_Index;
+            return this.ocx.get_IndexOfLayOut(i);
         }
         
         public virtual double get_WidthOfLayOut(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_WidthOfLayOut", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p_Width = ((double)(this.ocx.get_WidthOfLayOut(i)));
-            return p_Width;
+            return this.ocx.get_WidthOfLayOut(i);
         }
         
         public virtual double get_LengthOfLayout(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LengthOfLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p_Length = ((double)(this.ocx.get_LengthOfLayout(i)));
-            return p_Length;
+            return this.ocx.get_LengthOfLayout(i);
         }
         
         public virtual int get_NumberOfLayout(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_NumberOfLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p_Number = this.ocx.get_NumberOfLayout(i);
-            return p_Number;
+            return this.ocx.get_NumberOfLayout(i);
         }
         
         public virtual double get_RatioOfLayout(int i) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_RatioOfLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p_Ratio = ((double)(this.ocx.get_RatioOfLayout(i)));
-            return p_Ratio;
+            return this.ocx.get_RatioOfLayout(i);
         }
         
         public virtual int get_NumberOfProductInLayout(int i, int j) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_NumberOfProductInLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p_Number = this.ocx.get_NumberOfProductInLayout(i, j);
-            return p_Number;
+            return this.ocx.get_NumberOfProductInLayout(i, j);
         }
         
         /// <summary>
@@ -888,8 +854,7 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_SchemeCountInLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p_Number = this.ocx.get_SchemeCountInLayout(i);
-            return p_Number;
+            return this.ocx.get_SchemeCountInLayout(i);
         }
         
         /// <summary>
@@ -899,32 +864,28 @@ namespace AxMelraRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_IsMakeRemainder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            byte p_IsMake = this.ocx.get_IsMakeRemainder(i, j);
-            return p_IsMake;
+            return this.ocx.get_IsMakeRemainder(i, j);
         }
         
         public virtual int get_IndexOfSchemeInLayout(int i, int j) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_IndexOfSchemeInLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int p_Index = this.ocx.get_IndexOfSchemeInLayout(i, j);
-            return p_Index;
+            return this.ocx.get_IndexOfSchemeInLayout(i, j);
         }
         
         public virtual double get_XOfSchemeInLayout(int i, int j) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_XOfSchemeInLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p_X = ((double)(this.ocx.get_XOfSchemeInLayout(i, j)));
-            return p_X;
+            return this.ocx.get_XOfSchemeInLayout(i, j);
         }
         
         public virtual double get_YOfSchemeInLayout(int i, int j) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_YOfSchemeInLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double p_Y = ((double)(this.ocx.get_YOfSchemeInLayout(i, j)));
-            return p_Y;
+            return this.ocx.get_YOfSchemeInLayout(i, j);
         }
         
         /// <summary>
